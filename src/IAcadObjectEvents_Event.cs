@@ -1,0 +1,10 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace BricscadDb
+{
+    [ComVisible(false)]
+    public interface IAcadObjectEvents_Event
+    {
+    }
+}

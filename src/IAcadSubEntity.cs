@@ -1,0 +1,14 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace BricscadDb
+{
+    [ComImport]
+    [Guid("5D800AEA-9823-4E8F-9032-89ECFC30083D")]
+    [InterfaceType(ComInterfaceType.InterfaceIsDual)]
+    public interface IAcadSubEntity
+    {
+        [DispId(1024)]
+        void OnModified();
+    }
+}
