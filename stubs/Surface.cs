@@ -75,15 +75,15 @@ namespace StandInHost
                 for (int c = 0; c < NumberOfColumns; c++)
                     for (int l = 0; l < NumberOfLevels; l++)
                         if (r + c + l > 0)
-                            copies.Add(Mapped(Map(Origin, new[] { c * DistBetweenCols, r * DistBetweenRows, l * DistBetweenLevels }, 1, 0, 0, ZAxis)));
+                            copies.Add(Mapped(Shift(new[] { c * DistBetweenCols, r * DistBetweenRows, l * DistBetweenLevels })));
             return copies.ToArray();
         }
 
         public void Highlight(bool HighlightFlag) => Highlighted = HighlightFlag;
 
-        public object Copy() => Mapped(Map(Origin, Origin, 1, 0, 0, ZAxis));
+        public object Copy() => Mapped(Shift(Origin));
 
-        public void Move(object FromPoint, object ToPoint) => TransformBy(Map(Origin, Minus((double[])ToPoint, (double[])FromPoint), 1, 0, 0, ZAxis));
+        public void Move(object FromPoint, object ToPoint) => TransformBy(Shift(Minus((double[])ToPoint, (double[])FromPoint)));
 
         public void Rotate(object BasePoint, double RotationAngle) => TransformBy(Turn((double[])BasePoint, ZAxis, RotationAngle));
 
@@ -156,8 +156,14 @@ namespace StandInHost
         /// </summary>
         static double[,] Turn(double[] point, double[] axis, double angle) => Map(point, Origin, Math.Cos(angle), 1 - Math.Cos(angle), Math.Sin(angle), axis);
 
+        static double[,] Shift(double[] displacement) => Map(Origin, displacement, 1, 0, 0, ZAxis);
+
         static double[] Minus(double[] p, double[] q) => p.Zip(q, (x, y) => x - y).ToArray();
 
-        static double[] Unit(double[] v) => v.Select(x => x / Math.Sqrt(v.Sum(y => y * y))).ToArray();
+        static double[] Unit(double[] v)
+        {
+            double length = Math.Sqrt(v.Sum(x => x * x));
+            return v.Select(x => x / length).ToArray();
+        }
     }
 }
